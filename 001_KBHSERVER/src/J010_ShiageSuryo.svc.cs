@@ -1,0 +1,137 @@
+using System;
+using System.Data;
+using K_BH_COMMON_LIB.Constant;
+using K_BH_COMMON_LIB.DataObject.DataBaseParam;
+using K_BH_COMMON_LIB.DataObject.UserDataType;
+using K_BH_COMMON_LIB.DataObject.WebService;
+using K_BH_SERVER.Base;
+using K_BH_SERVER_LIB.Constant;
+using SYMETEC_COMMON_LIB.Utility;
+using SYMETEC_SERVER_LIB.Constant;
+using SYMETEC_SERVER_LIB.DataBase;
+namespace K_BH_SERVER
+{
+    /// <summary>
+    /// J010_ShiageSuryo 仕上数量入力サービスロジック
+    /// </summary>
+    public class J010_ShiageSuryo : KServiceBase, IJ010_ShiageSuryo
+    {
+        /// <summary>
+        /// 仕上数量／建具数量データを取得します。
+        /// </summary>
+        /// <param name="prm"></param>
+        /// <returns></returns>
+        public WsShiageSuryo GetShiageSuryo(WsShiageSuryo prm)
+        {
+            // Built before the try so BUKEN_NO is always echoed back. A list that is still null
+            // means its read did not complete.
+            WsShiageSuryo output = new WsShiageSuryo 
+            {
+                BUKEN_NO = prm.BUKEN_NO,
+                ShiageSuryo = null,
+                TateguSuryo = null
+            };
+            
+            // The finishing read runs before the fittings read. If the first one throws,
+            // TateguSuryo is never read.
+            try
+            {
+                //仕上数量データの取得
+                using (DataBaseAccess dba = getDataBaseAccess(typeof(ProcedureConstant.ReadShiageSuryoData).Name, "GetShiageSuryo"))
+                {
+                        //パラメータの設定
+                        dba.SetParam("BUKEN_NO", SqlDbType.Int, prm.BUKEN_NO);
+
+                        //ストアド実行
+                        output.ShiageSuryo = dba.ExecProcedure<UdtShiageSuryoInf>();
+                        // The fittings block below sets the status again, so its result is the one
+                        // sent back whenever both reads complete.
+                        if (dba.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS)
+                        {
+                            setStatus(ServiceStatusConstant.J010_ShiageSuryo.SUCCESS);
+                        }
+                        else
+                        {
+                            setStatus(ServiceStatusConstant.J010_ShiageSuryo.SYORI_SIPPAI);
+                        }
+                    }
+
+                //建具数量データの取得
+                using (DataBaseAccess dba = getDataBaseAccess(typeof(ProcedureConstant.ReadTateguSuryoData).Name, "GetShiageSuryo"))
+                {
+                    //パラメータの設定
+                    dba.SetParam("BUKEN_NO", SqlDbType.Int, prm.BUKEN_NO);
+
+                    //ストアド実行
+                    output.TateguSuryo = dba.ExecProcedure<UdtTateguSuryoInf>();
+                    // This is the last status set on a normal run, so it decides the reported
+                    // result for the whole call.
+                    if (dba.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS)
+                    {
+                        setStatus(ServiceStatusConstant.J010_ShiageSuryo.SUCCESS);
+                    }
+                    else
+                    {
+                        setStatus(ServiceStatusConstant.J010_ShiageSuryo.SYORI_SIPPAI);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                //エラーハンドリング
+                setStatus(ServiceStatusConstant.J010_ShiageSuryo.SUCCESS);
+            }
+
+            // Returns both lists together with the status from the last completed read.
+            return returnResponse(output);
+        }
+
+        /// <summary>
+        /// 仕上数量／建具数量を更新します。
+        /// </summary>
+        /// <param name="ShiageSuryoTateguSuryo"></param>
+        /// <returns></returns>
+        public WsShiageSuryo WriteShiageSuryo(WsShiageSuryo ShiageSuryoTateguSuryo)
+        {
+            // Nothing assigns this after the write, so the call returns no data and only the
+            // status carries the outcome.
+            WsShiageSuryo output = null;
+            // Finishing and fittings quantities are written in one procedure call, so both lists
+            // go to the database together.
+            try
+            {
+                // The procedure name comes from the nested type name WriteShiageTateguSuryo.
+                using (DataBaseAccess dba = getDataBaseAccess(typeof(ProcedureConstant.WriteShiageTateguSuryo).Name, "WriteShiageSuryo"))
+                {
+                    //パラメータの設定
+                    dba.SetParam("UdtShiageSuryoInf", SqlDbType.Structured, DataObjectUtility.List2DataTable<UdtShiageSuryoInf>(ShiageSuryoTateguSuryo.ShiageSuryo));
+                    // Both table parameters are set before execution. Each name must match the
+                    // procedure's parameter name, and each list is converted to a DataTable for
+                    // SqlDbType.Structured.
+                    dba.SetParam("UdtTateguSuryoInf", SqlDbType.Structured, DataObjectUtility.List2DataTable<UdtTateguSuryoInf>(ShiageSuryoTateguSuryo.TateguSuryo));
+
+                    //ストアド実行
+                    dba.ExecProcedure();
+                    // A single return value covers both lists, so the caller cannot tell which
+                    // list's write did not succeed.
+                    if (dba.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS)
+                    {
+                        setStatus(ServiceStatusConstant.J010_ShiageSuryo.SUCCESS);
+                    }
+                    else
+                    {
+                        setStatus(ServiceStatusConstant.J010_ShiageSuryo.SYORI_SIPPAI);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                //エラーハンドリング
+                setStatus(ServiceStatusConstant.J010_ShiageSuryo.SUCCESS);
+            }
+
+            // Every exit path reaches this return, including the catch.
+            return returnResponse(output);
+        }
+    }
+}
