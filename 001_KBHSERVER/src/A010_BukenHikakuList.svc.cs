@@ -8,12 +8,9 @@ using SYMETEC_COMMON_LIB.Utility;
 using K_BH_SERVER.Base;
 using K_BH_COMMON_LIB.Constant;
 using K_BH_COMMON_LIB.DataObject.WebService;
-using K_BH_COMMON_LIB.DataObject.BusinessObject;
 using K_BH_COMMON_LIB.DataObject.UserDataType;
 using K_BH_SERVER_LIB.Constant;
 using SYMETEC_SERVER_LIB.Constant;
-using SYMETEC_COMMON_LIB.Constant;
-using SYMETEC_COMMON_LIB.CommonException;
 
 namespace K_BH_SERVER
 {

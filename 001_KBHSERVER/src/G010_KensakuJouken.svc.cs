@@ -1,6 +1,5 @@
 using SYMETEC_SERVER_LIB.DataBase;
 using SYMETEC_SERVER_LIB.Constant;
-using SYMETEC_SERVER_LIB.LogManager;
 using SYMETEC_COMMON_LIB.Utility;
 using K_BH_SERVER_LIB.Constant;
 using K_BH_SERVER.Base;

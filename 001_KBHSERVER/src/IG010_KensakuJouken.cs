@@ -1,7 +1,5 @@
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using K_BH_COMMON_LIB.Common;
-using K_BH_COMMON_LIB.DataAccess;
 using K_BH_COMMON_LIB.DataObject.UserDataType;
 using K_BH_COMMON_LIB.DataObject.ViewModel;
 using K_BH_COMMON_LIB.DataObject.WebService;

@@ -1,10 +1,7 @@
-using K_BH_COMMON_LIB.Common;
-using K_BH_COMMON_LIB.DataAccess;
-using K_BH_COMMON_LIB.DataObject.Extention;
 using K_BH_COMMON_LIB.DataObject.UserDataType;
 using K_BH_COMMON_LIB.DataObject.ViewModel;
 using K_BH_COMMON_LIB.DataObject.WebService;
-using SYMETEC_COMMO_LIB;
+using SYMETEC_COMMON_LIB;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.ServiceModel.Web;

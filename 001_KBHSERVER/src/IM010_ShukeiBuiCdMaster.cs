@@ -1,5 +1,3 @@
-using K_BH_COMMON_LIB.Common;
-using K_BH_COMMON_LIB.DataAccess;
 using K_BH_COMMON_LIB.DataObject.UserDataType;
 using K_BH_COMMON_LIB.DataObject.WebService;
 using System.Collections.Generic;

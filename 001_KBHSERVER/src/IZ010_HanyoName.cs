@@ -1,7 +1,5 @@
-using K_BH_COMMON_LIB.Common;
-using K_BH_COMMON_LIB.DataAccess;
 using K_BH_COMMON_LIB.DataObject.WebService;
-using SYMETEC_COMMO_LIB;
+using SYMETEC_COMMON_LIB;
 using SYMETEC_COMMON_LIB.DataObject.UserDataType;
 using System.Collections.Generic;
 using System.ServiceModel;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using K_BH_COMMON_LIB.Constant;
-using K_BH_COMMON_LIB.DataObject.DataBaseParam;
 using K_BH_COMMON_LIB.DataObject.UserDataType;
 using K_BH_COMMON_LIB.DataObject.WebService;
 using K_BH_SERVER.Base;

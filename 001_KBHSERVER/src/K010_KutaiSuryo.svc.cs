@@ -3,7 +3,6 @@ using SYMETEC_SERVER_LIB.DataBase;
 using SYMETEC_COMMON_LIB.Utility;
 using SYMETEC_SERVER_LIB.Constant;
 using K_BH_COMMON_LIB.DataObject.WebService;
-using K_BH_COMMON_LIB.DataObject.DataBaseParam;
 using K_BH_COMMON_LIB.Constant;
 using System.Data;
 using K_BH_COMMON_LIB.DataObject.UserDataType;

@@ -4,16 +4,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 
-using KYOEI_COMMON_LIB.DataObject.UserDataType;
-using KYOEI_SERVER_LIB.DataBase;
-using KYOEI_COMMON_LIB.Utility;
+using SYMETEC_COMMON_LIB.DataObject.UserDataType;
+using SYMETEC_SERVER_LIB.DataBase;
+using SYMETEC_COMMON_LIB.Utility;
 
 using K_BH_COMMON_LIB.DataObject.WebService;
 using K_BH_COMMON_LIB.DataObject.UserDataType;
 using K_BH_COMMON_LIB.Constant;
-using K_BH_COMMON_LIB.Constant.ErrorMessage;
-using K_BH_COMMON_LIB.DataObject.ModelData.BukenData;
-using K_BH_COMMON_LIB.DataObject.ModelData.DataTree;
 using K_BH_COMMON_LIB.DataObject.DObject;
 using K_BH_SERVER.Base;
 using K_BH_SERVER_LIB.Constant;
@@ -86,7 +83,7 @@ namespace K_BH_SERVER
                 using (var dba = getDataBaseAccess(typeof(ProcedureConstant.WriteShukeiBuiCdMasterList).Name))
                 {
                     //引数の設定
-                    dba.SetParam(K_BH_SERVER_LIB.Constant.ProcedureConstant.WriteShukeiBuiCdMasterList.UdtMstBuiShukeiInf,SqlDbType.Structured,DataObjectUtility.List2DataTable(param.MstBuiShukeiInf));
+                    dba.SetParam(K_BH_SERVER_LIB.Constant.ProcedureConstant.WriteShukeiBuiCdMasterList.PRM_BUI_SHUKEI_CODE_INF_TYPE,SqlDbType.Structured,DataObjectUtility.List2DataTable(param.MstBuiShukeiInf));
 
                     // The rows the procedure returns after the write are handed back to the caller
                     // as the response.

@@ -4,16 +4,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 
-using KYOEI_COMMON_LIB.DataObject.UserDataType;
-using KYOEI_SERVER_LIB.DataBase;
-using KYOEI_COMMON_LIB.Utility;
+using SYMETEC_COMMON_LIB.DataObject.UserDataType;
+using SYMETEC_SERVER_LIB.DataBase;
+using SYMETEC_COMMON_LIB.Utility;
 
 using K_BH_COMMON_LIB.DataObject.WebService;
 using K_BH_COMMON_LIB.DataObject.UserDataType;
 using K_BH_COMMON_LIB.Constant;
-using K_BH_COMMON_LIB.Constant.ErrorMessage;
-using K_BH_COMMON_LIB.DataObject.ModelData.BukenData;
-using K_BH_COMMON_LIB.DataObject.ModelData.DataTree;
 using K_BH_COMMON_LIB.DataObject.DObject;
 using K_BH_SERVER.Base;
 using K_BH_SERVER_LIB.Constant;

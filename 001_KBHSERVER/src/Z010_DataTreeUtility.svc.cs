@@ -10,7 +10,6 @@ using System.Windows;
 
 using K_BH_COMMON_LIB.Constant;
 using K_BH_COMMON_LIB.DataObject.DObject;
-using K_BH_COMMON_LIB.DataObject.ModelData.DataTree;
 using K_BH_COMMON_LIB.DataObject.UserDataType;
 using K_BH_COMMON_LIB.DataObject.WebService;
 using K_BH_COMMON_LIB.DataObject.ViewModel;

@@ -4,16 +4,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 
-using KYOEI_COMMON_LIB.DataObject.UserDataType;
-using KYOEI_SERVER_LIB.DataBase;
-using KYOEI_COMMON_LIB.Utility;
+using SYMETEC_COMMON_LIB.DataObject.UserDataType;
+using SYMETEC_SERVER_LIB.DataBase;
+using SYMETEC_COMMON_LIB.Utility;
 
 using K_BH_COMMON_LIB.DataObject.WebService;
 using K_BH_COMMON_LIB.DataObject.UserDataType;
 using K_BH_COMMON_LIB.Constant;
-using K_BH_COMMON_LIB.Constant.ErrorMessage;
-using K_BH_COMMON_LIB.DataObject.ModelData.BukenData;
-using K_BH_COMMON_LIB.DataObject.ModelData.DataTree;
 using K_BH_COMMON_LIB.DataObject.DObject;
 using K_BH_SERVER.Base;
 using K_BH_SERVER_LIB.Constant;
@@ -43,7 +40,7 @@ namespace K_BH_SERVER
                 using (var dba = getDataBaseAccess(typeof(ProcedureConstant.ReadHanyoMeishoList).Name))
                 {
                     //引数の設定
-                    dba.SetParam(K_BH_SERVER_LIB.Constant.ProcedureConstant.ReadHanyoMeishoList.CATEGORY_NO_LIST,
+                    dba.SetParam(K_BH_SERVER_LIB.Constant.ProcedureConstant.ReadHanyoMeishoList.PRM_CATEGORY_NO_LIST_TYPE,
                         SqlDbType.Structured, DataObjectUtility.List2DataTable(param.HanyoMeishoList));
 
                     // The common names come back as UdtHanyoNameRet rows.

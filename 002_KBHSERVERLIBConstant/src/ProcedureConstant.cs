@@ -1,5 +1,6 @@
 using SYMETEC_COMMON_LIB.DataObject.UserDataType;
 using K_BH_COMMON_LIB.DataObject.UserDataType;
+using SYMETEC_SERVER_LIB.Constant;
 using System;
 namespace K_BH_SERVER_LIB.Constant
 {
@@ -25,6 +26,11 @@ namespace K_BH_SERVER_LIB.Constant
             /// </summary>
             public readonly static Type TYPE_CATEGORY_NO_LIST = typeof(UdtHanyoNamePrm);
             public readonly static Type OUTPUT_TYPE = typeof(UdtHanyoNameRet);
+
+            public static class ReturnValue
+            {
+                public const int SUCCESS = SqlServerConstant.RETURN_VALUE.SUCCESS;
+            }
         }
 
         /// <summary>
@@ -247,6 +253,11 @@ namespace K_BH_SERVER_LIB.Constant
             public const string PRM_IO_BUKEN_INF_DISP_TYPE = @"UdtBukenHikakuListPrm";
 
             public readonly static Type TYPE_IO_BUKEN_INF_DISP = typeof(UdtBukenHikakuListPrm);
+
+            public static class ReturnValue
+            {
+                public const int SUCCESS = SqlServerConstant.RETURN_VALUE.SUCCESS;
+            }
         }
 
 
@@ -536,6 +547,27 @@ namespace K_BH_SERVER_LIB.Constant
             public const string PRM_BUI_SHUKEI_CODE_INF_TYPE = @"UdtMstBuiShukeiInf";
 
             public readonly static Type TYPE_BUI_SHUKEI_CODE_INF = typeof(UdtMstBuiShukeiInf);
+        }
+
+        /// <summary>
+        /// Takes no parameters and returns the whole general-name master.
+        /// </summary>
+        public static class ReadHanyoMasterList
+        {
+            public readonly static Type OUTPUT_TYPE = typeof(UdtMstHanyoMeishoInf);
+        }
+
+        /// <summary>
+        /// Takes no parameters and returns the whole aggregation-part code master.
+        /// </summary>
+        public static class ReadBuiShukeiCdMasterList
+        {
+            public readonly static Type OUTPUT_TYPE = typeof(UdtMstBuiShukeiInf);
+
+            public static class ReturnValue
+            {
+                public const int SUCCESS = SqlServerConstant.RETURN_VALUE.SUCCESS;
+            }
         }
 
         /// <summary>

@@ -8,10 +8,6 @@ using System.ServiceModel.Channels;
 using System.Text;
 using System.Runtime.CompilerServices;
 
-using SYMETEC_COMMON_LIB.Base;
-using SYMETEC_COMMON_LIB.Common;
-using SYMETEC_COMMON_LIB.Error;
-using SYMETEC_SERVER_LIB.Common;
 
 namespace K_BH_SERVER.Base
 {

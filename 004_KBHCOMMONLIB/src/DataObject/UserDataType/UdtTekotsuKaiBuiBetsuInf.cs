@@ -1,0 +1,17 @@
+using System.Runtime.Serialization;
+
+namespace K_BH_COMMON_LIB.DataObject.UserDataType
+{
+    /// <summary>
+    /// 鉄骨階部位別数量
+    /// </summary>
+    [DataContract]
+    public class UdtTekotsuKaiBuiBetsuInf
+    {
+        [DataMember]
+        public int? BUKEN_NO { get; set; }
+
+        [DataMember]
+        public decimal? SURYO { get; set; }
+    }
+}
