@@ -184,7 +184,7 @@ namespace K_BH_SERVER
                 DBAccess1.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, SYMETEC_COMMON_LIB.Utility.DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
                 wparam.BukenInf = DBAccess1.ExecProcedure<UdtBukenInf>();
                 
-                if (DBAccess1.ReturnValue == SqlServerConstant.RETURN_VALUE.OK_DATA)
+                if (DBAccess1.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
                 {
                     Flg = false;
                 }                   
@@ -198,7 +198,7 @@ namespace K_BH_SERVER
                         DBAccess2.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
                         DBAccess2.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
                         wparam.KaiKijun = DBAccess2.ExecProcedure<UdtKaiKijunInf>();
-                        if (DBAccess2.ReturnValue == SqlServerConstant.RETURN_VALUE.OK_DATA)
+                        if (DBAccess2.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
                         {
                             Flg = false;
                         }   
@@ -209,7 +209,7 @@ namespace K_BH_SERVER
 
                         DBAccess3.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
                         wparam.ShiageSuryo = DBAccess3.ExecProcedure<UdtShiageSuryoInf>();
-                        if (DBAccess3.ReturnValue == SqlServerConstant.RETURN_VALUE.OK_DATA)
+                        if (DBAccess3.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
                         {
                             Flg = false;
                         }
@@ -220,7 +220,7 @@ namespace K_BH_SERVER
 
                         DBAccess4.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
                         wparam.TateguSuryo = DBAccess4.ExecProcedure<UdtTateguSuryoInf>();
-                        if (DBAccess4.ReturnValue == SqlServerConstant.RETURN_VALUE.OK_DATA)
+                        if (DBAccess4.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
                         {
                             Flg = false;
                         }
@@ -231,7 +231,7 @@ namespace K_BH_SERVER
 
                         DBAccess5.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
                         wparam.KaiBuiBetsu = DBAccess5.ExecProcedure<UdtKaiBuiBetsuInf>();
-                        if (DBAccess5.ReturnValue == SqlServerConstant.RETURN_VALUE.OK_DATA)
+                        if (DBAccess5.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
                         {
                             Flg = false;
                         }
@@ -242,7 +242,7 @@ namespace K_BH_SERVER
 
                         DBAccess6.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
                         wparam.TekotsuKaiBuiBetsu = DBAccess6.ExecProcedure<UdtTekotsuKaiBuiBetsuInf>();
-                        if (DBAccess6.ReturnValue == SqlServerConstant.RETURN_VALUE.OK_DATA)
+                        if (DBAccess6.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
                         {
                             Flg = false;
                         }
@@ -253,7 +253,7 @@ namespace K_BH_SERVER
 
                         DBAccess7.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
                         wparam.UchiwakeInf = DBAccess7.ExecProcedure<UdtUchiwakeInf>();
-                        if (DBAccess7.ReturnValue == SqlServerConstant.RETURN_VALUE.OK_DATA)
+                        if (DBAccess7.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
                         {
                             Flg = false;
                         }
@@ -265,7 +265,7 @@ namespace K_BH_SERVER
 
                         DBAccess8.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
                         wparam.UchiwakeDetail = DBAccess8.ExecProcedure<UdtUchiwakeDetail>();
-                        if (DBAccess8.ReturnValue == SqlServerConstant.RETURN_VALUE.OK_DATA)
+                        if (DBAccess8.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
                         {
                             Flg = false;
                         }

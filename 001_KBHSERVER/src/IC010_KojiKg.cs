@@ -86,6 +86,17 @@ namespace K_BH_SERVER
         WsKojiKingakuSet GetBukenHikaku(WsKojiKingakuSet prm);
         #endregion
 
+        #region K-BH C010_物件比較画面工事項目別金額セットの取得（拡張）
+        /// <summary>
+        /// K-BH 物件比較画面 選択物件の共通・拡張工事項目別金額セットの取得
+        /// </summary>
+        /// <param name="prm">選択物件</param>
+        /// <returns>工事項目別金額セット</returns>
+        [OperationContract]
+        [WebInvoke(Method = "POST")]
+        WsKojiKingakuSet GetBukenHikaku_Dalrivo(WsKojiKingakuSet prm);
+        #endregion
+
         #region フジタ工事項目別金額セットの取得機能
         /// <summary>
         /// フジタ工事項目別金額セットの取得機能

@@ -78,7 +78,7 @@ namespace K_BH_SERVER
             catch (Exception ex)
             {
                 //エラーハンドリング
-                setStatus(ServiceStatusConstant.J010_ShiageSuryo.SUCCESS);
+                setStatus(ServiceStatusConstant.J010_ShiageSuryo.SYORI_SIPPAI);
             }
 
             // Returns both lists together with the status from the last completed read.
@@ -126,7 +126,7 @@ namespace K_BH_SERVER
             catch (Exception ex)
             {
                 //エラーハンドリング
-                setStatus(ServiceStatusConstant.J010_ShiageSuryo.SUCCESS);
+                setStatus(ServiceStatusConstant.J010_ShiageSuryo.SYORI_SIPPAI);
             }
 
             // Every exit path reaches this return, including the catch.

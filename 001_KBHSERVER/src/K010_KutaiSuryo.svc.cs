@@ -103,7 +103,7 @@ namespace K_BH_SERVER
             catch (Exception ex)
             {
                 //エラーハンドリング
-                setStatus(ServiceStatusConstant.J010_ShiageSuryo.SUCCESS);
+                setStatus(ServiceStatusConstant.J010_ShiageSuryo.SYORI_SIPPAI);
             }
 
             // Returns the partly filled object as it stands, so callers must allow for null lists.
@@ -154,7 +154,7 @@ namespace K_BH_SERVER
             catch (Exception ex)
             {
                 //エラーハンドリング
-                setStatus(ServiceStatusConstant.J010_ShiageSuryo.SUCCESS);
+                setStatus(ServiceStatusConstant.J010_ShiageSuryo.SYORI_SIPPAI);
             }
 
             return returnResponse(output);
@@ -203,7 +203,7 @@ namespace K_BH_SERVER
             catch (Exception ex)
             {
                 //エラーハンドリング
-                setStatus(ServiceStatusConstant.K010_KUTAISURYO.SUCCESS);
+                setStatus(ServiceStatusConstant.K010_KUTAISURYO.SYORI_SIPPAI);
             }
 
             // The response still carries BUKEN_NO when the read threw, with the list left null.
@@ -243,7 +243,7 @@ namespace K_BH_SERVER
             catch (Exception ex)
             {
                 //エラーハンドリング
-                setStatus(ServiceStatusConstant.K010_KUTAISURYO.SUCCESS);
+                setStatus(ServiceStatusConstant.K010_KUTAISURYO.SYORI_SIPPAI);
             }
 
             // No data is returned; the caller learns the outcome only through the status.
@@ -282,7 +282,7 @@ namespace K_BH_SERVER
             catch (Exception ex)
             {
                 //エラーハンドリング
-                setStatus(ServiceStatusConstant.K010_KUTAISURYO.SUCCESS);
+                setStatus(ServiceStatusConstant.K010_KUTAISURYO.SYORI_SIPPAI);
             }
 
             // No payload is returned; only the status is sent back.

@@ -58,7 +58,7 @@ namespace K_BH_SERVER
             catch (Exception ex)
             {
                 //エラーハンドリング
-                setStatus(ServiceStatusConstant.K010_KUTAISURYO.SUCCESS);
+                setStatus(ServiceStatusConstant.K010_KUTAISURYO.SYORI_SIPPAI);
             }
             
             // Every exit path, including the catch, reaches this single return, so the status set

@@ -53,7 +53,7 @@ namespace K_BH_SERVER
             catch (Exception ex)
             {
                 //エラーハンドリング
-                setStatus(ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST.SUCCESS);
+                setStatus(ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST.SYORI_SIPPAI);
             }
             
             // Returns the rows together with the status, including after the catch.
@@ -100,7 +100,7 @@ namespace K_BH_SERVER
             catch (Exception ex)
             {
                 //エラーハンドリング
-                setStatus(ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST.SUCCESS);
+                setStatus(ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST.SYORI_SIPPAI);
             }
             
             // Returns the rows from the write procedure, or null if an exception occurred.

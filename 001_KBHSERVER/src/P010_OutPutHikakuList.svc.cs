@@ -50,11 +50,11 @@ namespace K_BH_SERVER
                     if (dba.ReturnValue == K_BH_SERVER_LIB.Constant.ProcedureConstant.ReadBukenHikakuList_ForExcel.ReturnValue.SUCCESS)
                     {
                         // ----- OK
-                        setStatus(ServiceStatusConstant.P010_GET_PRINTOUT_DATALIST.RUN_FALSE);
+                        setStatus(ServiceStatusConstant.P010_GET_PRINTOUT_DATALIST.RUN_SUCCESS);
                     }
                     else
                     {
-                        setStatus(ServiceStatusConstant.P010_GET_PRINTOUT_DATALIST.RUN_SUCCESS);
+                        setStatus(ServiceStatusConstant.P010_GET_PRINTOUT_DATALIST.RUN_FALSE);
                     }
                 }
             }

@@ -49,11 +49,11 @@ namespace K_BH_SERVER
                     if (dba.ReturnValue == K_BH_SERVER_LIB.Constant.ProcedureConstant.ReadHanyoMeishoList.ReturnValue.SUCCESS)
                     {
                         // ----- OK
-                        setStatus(ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST.NG);
+                        setStatus(ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST.OK);
                     }
                     else
                     {
-                        setStatus(ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST.OK);
+                        setStatus(ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST.NG);
                     }
                 }
             }
