@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using K_BH_COMMON_LIB.DataObject.ViewModel;
+using K_BH_COMMON_LIB.DataObject.WebService;
+using Xunit;
+
+namespace K_BH_SERVER.Tests
+{
+    public class Z010DataTreeUtilityTests : HostTests
+    {
+        public Z010DataTreeUtilityTests(HostFixture host) : base(host)
+        {
+        }
+
+        private (VmTree<VmTreeData> Data, string Status) tree(string system, string lastFolder)
+        {
+            var result = Host.Post<List<VmTree<VmTreeData>>>("Z010_DataTreeUtility.svc/CreateDataTree", new WsBukenDataTreeInf { InstanceName = "KBH", SystemName = system, LastTimeBukenFolder = lastFolder });
+            return (result.Body.FirstOrDefault()?.Children.Single(), result.Status);
+        }
+
+        /// <summary>Data folder of RC as web.config places it: the site's App_Data/RC/RC_SS/DATA.</summary>
+        private string rcData(params string[] folders)
+        {
+            return Path.Combine(new[] { Host.Site, "App_Data", "RC", "RC_SS", "DATA" }.Concat(folders).ToArray());
+        }
+
+        [Fact]
+        public void CreateDataTree_SelectsTheLastFolderAndExpandsItsParents()
+        {
+            string project = Guid.NewGuid().ToString("N");
+            Directory.CreateDirectory(rcData(project, "2026"));
+            Directory.CreateDirectory(rcData(project + "-other"));
+            try
+            {
+                var result = tree("RC", rcData(project, "2026"));
+
+                Assert.Equal("OK", result.Status);
+                Assert.Equal(rcData(), result.Data.Tree.FolderPath);
+                Assert.False(result.Data.IsSelected);
+                VmTree<VmTreeData> node = result.Data.Children.Single(child => child.Tree.Name == project);
+                Assert.True(node.IsExpanded);
+                Assert.True(node.Children.Single().IsSelected);
+                Assert.False(result.Data.Children.Single(child => child.Tree.Name == project + "-other").IsExpanded);
+
+                var unknownLast = tree("RC", "/nowhere");
+                Assert.True(unknownLast.Data.IsSelected);
+            }
+            finally
+            {
+                Directory.Delete(rcData(project), true);
+                Directory.Delete(rcData(project + "-other"), true);
+            }
+        }
+
+        [Fact]
+        public void CreateDataTree_UnknownSystemIsNG()
+        {
+            var result = tree("COMPASS", null);
+
+            Assert.Equal("NG", result.Status);
+            Assert.Null(result.Data);
+        }
+    }
+}
