@@ -60,7 +60,7 @@ namespace K_BH_SERVER.Tests
             HttpWebRequest web = (HttpWebRequest)WebRequest.Create(baseUrl + operation);
             web.Method = "POST";
             web.ContentType = "application/xml";
-            web.Headers["x-user-id"] = "";
+            web.Headers["x-user-id"] = "tester";
             web.Headers["x-program-name"] = "tests";
             web.Headers["x-com-id"] = "1";
             using (Stream stream = web.GetRequestStream())
