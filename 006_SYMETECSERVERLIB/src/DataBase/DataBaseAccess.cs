@@ -81,12 +81,13 @@ namespace SYMETEC_SERVER_LIB.DataBase
 
                 using (MySqlDataReader reader = command.ExecuteReader())
                 {
+                    PropertyInfo[] properties = Enumerable.Range(0, reader.FieldCount).Select(i => typeof(T).GetProperty(reader.GetName(i))).ToArray();
                     while (reader.Read())
                     {
                         T row = new T();
-                        for (int i = 0; i < reader.FieldCount; i++)
+                        for (int i = 0; i < properties.Length; i++)
                         {
-                            PropertyInfo property = typeof(T).GetProperty(reader.GetName(i));
+                            PropertyInfo property = properties[i];
                             if (property != null && !reader.IsDBNull(i))
                             {
                                 property.SetValue(row, Convert.ChangeType(reader.GetValue(i), Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType));
@@ -114,7 +115,7 @@ namespace SYMETEC_SERVER_LIB.DataBase
         private void createTemporaryTable(string name, DataTable table)
         {
             string[] columns = table.Columns.Cast<DataColumn>().Select(column => "`" + column.ColumnName + "`").ToArray();
-            string definition = string.Join(", ", table.Columns.Cast<DataColumn>().Select(column => "`" + column.ColumnName + "` " + sqlType(column.DataType)));
+            string definition = string.Join(", ", table.Columns.Cast<DataColumn>().Select((column, i) => columns[i] + " " + sqlType(column.DataType)));
             using (MySqlCommand command = new MySqlCommand("CREATE OR REPLACE TEMPORARY TABLE `" + name + "` (" + definition + ")", connection))
             {
                 command.ExecuteNonQuery();
