@@ -20,15 +20,33 @@ namespace K_BH_SERVER.Tests
             return (result.Body.FirstOrDefault()?.Children.Single(), result.Status);
         }
 
-        /// <summary>Data folder of RC as web.config places it: the site's App_Data/RC/RC_SS/DATA.</summary>
+        /// <summary>Data folder of a system as web.config places it: the site's App_Data/{system}/{system}_SS/DATA.</summary>
+        private string data(string system, params string[] folders)
+        {
+            return Path.Combine(new[] { Host.Site, "App_Data", system, system + "_SS", "DATA" }.Concat(folders).ToArray());
+        }
+
         private string rcData(params string[] folders)
         {
-            return Path.Combine(new[] { Host.Site, "App_Data", "RC", "RC_SS", "DATA" }.Concat(folders).ToArray());
+            return data("RC", folders);
+        }
+
+        [Fact]
+        public void CreateDataTree_ListsTheShippedDataFolders()
+        {
+            foreach (string system in new[] { "FN", "RC" })
+            {
+                var result = tree(system, "");
+
+                Assert.Equal("OK", result.Status);
+                Assert.Equal(data(system), result.Data.Tree.FolderPath);
+            }
         }
 
         [Fact]
         public void CreateDataTree_SelectsTheLastFolderAndExpandsItsParents()
         {
+            Assert.True(Directory.Exists(rcData()), "the site ships the RC data folder");
             string project = Guid.NewGuid().ToString("N");
             Directory.CreateDirectory(rcData(project, "2026"));
             Directory.CreateDirectory(rcData(project + "-other"));
