@@ -35,6 +35,15 @@ namespace K_BH_SERVER.Tests
         }
 
         [Fact]
+        public void GetBukenHikakuListData_EmptyListIsNoData()
+        {
+            List<UdtBukenInf> result = list("GetBukenHikakuListData", "FN", NewLogin(), out string status);
+
+            Assert.Equal("ERROR_NO_DATA", status);
+            Assert.Empty(result);
+        }
+
+        [Fact]
         public void SystemNameMapsToKbnCaseSensitively()
         {
             string login = NewLogin();

@@ -1,7 +1,8 @@
 -- Stand-in for the SQL Server database of the K-BH services, on MariaDB: the tables and the
 -- stored procedures that the services call, and no others. A table-valued parameter arrives as
 -- a temporary table named after the parameter (DataBaseAccess makes it before the call). Each
--- procedure takes the scalar parameters its service passes, then OUT RETURN_VALUE (0 = success).
+-- procedure takes the scalar parameters its service passes, then OUT RETURN_VALUE (0 = success;
+-- 1 = no data, where the service tells OK_DATA from ERROR_NO_DATA).
 -- A system name maps to SYSTEM_KBN as the services map it: COMPASS 1, FN 2, RC 3, any other 4.
 
 CREATE TABLE BukenInf (BUKEN_NO INT AUTO_INCREMENT PRIMARY KEY, BUKEN_NM VARCHAR(200));
@@ -115,7 +116,7 @@ END//
 CREATE PROCEDURE ExportBuken_Buken(OUT RETURN_VALUE INT)
 BEGIN
   SELECT t.* FROM BukenInf t JOIN UdtBukenInfListPrm u ON u.BUKEN_NO = t.BUKEN_NO;
-  SET RETURN_VALUE = 0;
+  SET RETURN_VALUE = IF(FOUND_ROWS() = 0, 1, 0);
 END//
 
 CREATE PROCEDURE ExportBuken_KaiKijun(OUT RETURN_VALUE INT)
@@ -266,7 +267,7 @@ CREATE PROCEDURE ReadBukenHikakuList(IN SYSTEM_KBN INT, IN LOGIN_ID VARCHAR(50),
 BEGIN
   SELECT b.BUKEN_NO, b.BUKEN_NM FROM BukenHikakuList h JOIN BukenInf b ON b.BUKEN_NO = h.BUKEN_NO
   WHERE h.SYSTEM_KBN = SYSTEM_KBN AND h.LOGIN_ID = LOGIN_ID ORDER BY b.BUKEN_NO;
-  SET RETURN_VALUE = 0;
+  SET RETURN_VALUE = IF(FOUND_ROWS() = 0, 1, 0);
 END//
 
 CREATE PROCEDURE ReadBukenHikakuList_Brinetro(IN SYSTEM_KBN INT, IN LOGIN_ID VARCHAR(50), OUT RETURN_VALUE INT)
@@ -274,7 +275,7 @@ BEGIN
   SELECT b.BUKEN_NO, b.BUKEN_NM FROM BukenHikakuList h JOIN BukenInf b ON b.BUKEN_NO = h.BUKEN_NO
   JOIN BukenDALRIVOInfBH d ON d.BUKEN_NO = b.BUKEN_NO
   WHERE h.SYSTEM_KBN = SYSTEM_KBN AND h.LOGIN_ID = LOGIN_ID ORDER BY b.BUKEN_NO;
-  SET RETURN_VALUE = 0;
+  SET RETURN_VALUE = IF(FOUND_ROWS() = 0, 1, 0);
 END//
 
 CREATE PROCEDURE DeleteBukenHikakuList(IN SYSTEM_KBN VARCHAR(50) COLLATE utf8mb4_bin, IN LOGIN_ID VARCHAR(50), OUT RETURN_VALUE INT)
@@ -304,6 +305,7 @@ BEGIN
   DECLARE OLD_NO INT;
   DECLARE NEW_NO INT;
   SELECT MIN(u.BUKEN_NO) INTO OLD_NO FROM UdtBukenInf u;
+  SET RETURN_VALUE = IF(OLD_NO IS NULL, 1, 0);
   WHILE OLD_NO IS NOT NULL DO
     INSERT INTO BukenInf (BUKEN_NM) SELECT u.BUKEN_NM FROM UdtBukenInf u WHERE u.BUKEN_NO = OLD_NO LIMIT 1;
     SET NEW_NO = LAST_INSERT_ID();
@@ -317,7 +319,6 @@ BEGIN
     INSERT INTO BukenHikakuList (SYSTEM_KBN, LOGIN_ID, BUKEN_NO) VALUES (KBN, USER_ID, NEW_NO);
     SELECT MIN(u.BUKEN_NO) INTO OLD_NO FROM UdtBukenInf u WHERE u.BUKEN_NO > OLD_NO;
   END WHILE;
-  SET RETURN_VALUE = 0;
 END//
 
 CREATE PROCEDURE CopyData(IN SYS_NAME VARCHAR(50) COLLATE utf8mb4_bin, IN USER_ID VARCHAR(50), OUT RETURN_VALUE INT)
