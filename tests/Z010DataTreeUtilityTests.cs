@@ -26,11 +26,6 @@ namespace K_BH_SERVER.Tests
             return Path.Combine(new[] { Host.Site, "App_Data", system, system + "_SS", "DATA" }.Concat(folders).ToArray());
         }
 
-        private string rcData(params string[] folders)
-        {
-            return data("RC", folders);
-        }
-
         [Fact]
         public void CreateDataTree_ListsTheShippedDataFolders()
         {
@@ -46,16 +41,16 @@ namespace K_BH_SERVER.Tests
         [Fact]
         public void CreateDataTree_SelectsTheLastFolderAndExpandsItsParents()
         {
-            Assert.True(Directory.Exists(rcData()), "the site ships the RC data folder");
+            Assert.True(Directory.Exists(data("RC")), "the site ships the RC data folder");
             string project = Guid.NewGuid().ToString("N");
-            Directory.CreateDirectory(rcData(project, "2026"));
-            Directory.CreateDirectory(rcData(project + "-other"));
+            Directory.CreateDirectory(data("RC", project, "2026"));
+            Directory.CreateDirectory(data("RC", project + "-other"));
             try
             {
-                var result = tree("RC", rcData(project, "2026"));
+                var result = tree("RC", data("RC", project, "2026"));
 
                 Assert.Equal("OK", result.Status);
-                Assert.Equal(rcData(), result.Data.Tree.FolderPath);
+                Assert.Equal(data("RC"), result.Data.Tree.FolderPath);
                 Assert.False(result.Data.IsSelected);
                 VmTree<VmTreeData> node = result.Data.Children.Single(child => child.Tree.Name == project);
                 Assert.True(node.IsExpanded);
@@ -67,8 +62,8 @@ namespace K_BH_SERVER.Tests
             }
             finally
             {
-                Directory.Delete(rcData(project), true);
-                Directory.Delete(rcData(project + "-other"), true);
+                Directory.Delete(data("RC", project), true);
+                Directory.Delete(data("RC", project + "-other"), true);
             }
         }
 
