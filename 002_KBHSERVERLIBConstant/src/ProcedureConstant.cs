@@ -130,14 +130,14 @@ namespace K_BH_SERVER_LIB.Constant
         {
             public const string PRM_BUKEN_NO_INT = @"BUKEN_NO";
 
-            public readonly static Type OUTPUT_TYPE = typeof(ReadUchiwakeDetail_Brinetro);
+            public readonly static Type OUTPUT_TYPE = typeof(UdtUchiwakeDetail_DALRIVO);
         }
 
         public static class ReadUchiwakeDetail
         {
             public const string PRM_BUKEN_NO_INT = @"BUKEN_NO";
 
-            public readonly static Type OUTPUT_TYPE = typeof(ReadUchiwakeDetail);
+            public readonly static Type OUTPUT_TYPE = typeof(UdtUchiwakeDetail);
         }
 
         /// <summary>
