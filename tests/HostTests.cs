@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Text.RegularExpressions;
 using K_BH_COMMON_LIB.DataObject.UserDataType;
 using K_BH_COMMON_LIB.DataObject.WebService;
 using Xunit;
@@ -42,6 +44,22 @@ namespace K_BH_SERVER.Tests
             finally
             {
                 Host.Sql($"RENAME TABLE {table}_off TO {table}");
+            }
+        }
+
+        /// <summary>Has a procedure report failure through RETURN_VALUE (-1) while the action runs, then restores it from kbh.sql.</summary>
+        protected void WithFailingProcedure(string procedure, Action action)
+        {
+            string create = Regex.Match(File.ReadAllText(Path.Combine(Host.Site, "..", "stubs", "db", "kbh.sql")),
+                $@"CREATE PROCEDURE {procedure}\(.*?\nEND", RegexOptions.Singleline).Value;
+            Host.Sql("CREATE OR REPLACE" + create.Substring(6, create.IndexOf("\nBEGIN") - 6) + " SET RETURN_VALUE = -1");
+            try
+            {
+                action();
+            }
+            finally
+            {
+                Host.Sql("CREATE OR REPLACE" + create.Substring(6));
             }
         }
     }

@@ -30,6 +30,7 @@ namespace K_BH_SERVER.Tests
             Assert.Equal("SUCCESS", result.Status);
             Assert.Equal(1.5m, Assert.Single(result.Body.ShiageSuryo).SURYO);
             Assert.Equal(2, result.Body.TateguSuryo.Count());
+            WithFailingProcedure("ReadShiageSuryoData", () => Assert.Equal("SYORI_SIPPAI", Host.Post("J010_ShiageSuryo.svc/GetShiageSuryo", new WsShiageSuryo { BUKEN_NO = no })));
         }
 
         [Fact]
@@ -44,6 +45,7 @@ namespace K_BH_SERVER.Tests
             Assert.Equal(1m, Assert.Single(result.Body.KaiBetsuSuryo).SURYO);
             Assert.Equal(2m, Assert.Single(result.Body.BuiBetsuSuryo).SURYO);
             Assert.Equal(3m, Assert.Single(result.Body.KeiBetsuSuryo).SURYO);
+            WithFailingProcedure("ReadKutaiKaibetsuSuryo", () => Assert.Equal("SYORI_SIPPAI", Host.Post("K010_KutaiSuryo.svc/getKutaiSuryoData", new WsKutaiSuryo { BUKEN_NO = no })));
         }
 
         [Fact]

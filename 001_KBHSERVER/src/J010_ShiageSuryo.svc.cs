@@ -30,6 +30,8 @@ namespace K_BH_SERVER
                 ShiageSuryo = null,
                 TateguSuryo = null
             };
+            // 仕上数量の取得に失敗した場合は、建具数量の取得が成功しても失敗を返す
+            bool blnNormal = true;
             
             // The finishing read runs before the fittings read. If the first one throws,
             // TateguSuryo is never read.
@@ -43,14 +45,15 @@ namespace K_BH_SERVER
 
                         //ストアド実行
                         output.ShiageSuryo = dba.ExecProcedure<UdtShiageSuryoInf>();
-                        // The fittings block below sets the status again, so its result is the one
-                        // sent back whenever both reads complete.
+                        // The fittings block below sets the status again, but reports SUCCESS only
+                        // when this read succeeded as well.
                         if (dba.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS)
                         {
                             setStatus(ServiceStatusConstant.J010_ShiageSuryo.SUCCESS);
                         }
                         else
                         {
+                            blnNormal = false;
                             setStatus(ServiceStatusConstant.J010_ShiageSuryo.SYORI_SIPPAI);
                         }
                     }
@@ -63,9 +66,9 @@ namespace K_BH_SERVER
 
                     //ストアド実行
                     output.TateguSuryo = dba.ExecProcedure<UdtTateguSuryoInf>();
-                    // This is the last status set on a normal run, so it decides the reported
-                    // result for the whole call.
-                    if (dba.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS)
+                    // This is the last status set on a normal run; it is SUCCESS only when both
+                    // reads succeeded.
+                    if (dba.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS && blnNormal)
                     {
                         setStatus(ServiceStatusConstant.J010_ShiageSuryo.SUCCESS);
                     }
@@ -81,7 +84,7 @@ namespace K_BH_SERVER
                 setStatus(ServiceStatusConstant.J010_ShiageSuryo.SYORI_SIPPAI);
             }
 
-            // Returns both lists together with the status from the last completed read.
+            // Returns both lists together with the status of the reads that completed.
             return returnResponse(output);
         }
 

@@ -31,6 +31,8 @@ namespace K_BH_SERVER
                 BuiBetsuSuryo = null,
                 KeiBetsuSuryo = null
             };
+            // 一つでも取得に失敗した場合は、後の取得が成功しても失敗を返す
+            bool blnNormal = true;
 
             // The three reads below run in order on separate connections, and each opens only
             // after the previous one is disposed. If one throws, the later reads are skipped and
@@ -45,9 +47,8 @@ namespace K_BH_SERVER
 
                     //ストアド実行
                     output.KaiBetsuSuryo = dba.ExecProcedure<UdtKutaiKaiBetsuSuryoInf>();
-                    // Each of the three blocks sets the status again. The value that reaches
-                    // returnResponse is therefore the one set last, and a failure in an earlier
-                    // read can be replaced by a later read's result.
+                    // Each of the three blocks sets the status again; a later read reports
+                    // SUCCESS only while blnNormal holds, so an earlier failure is kept.
                     if (dba.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS)
                     {
                         // This method reports its status with the J010_ShiageSuryo constants,
@@ -56,6 +57,7 @@ namespace K_BH_SERVER
                     }
                     else
                     {
+                        blnNormal = false;
                         setStatus(ServiceStatusConstant.J010_ShiageSuryo.SYORI_SIPPAI);
                     }
                 }
@@ -70,12 +72,13 @@ namespace K_BH_SERVER
                     output.BuiBetsuSuryo = dba.ExecProcedure<UdtBuiBetsuSuryoInf>();
                     // Despite the 部位別 heading, this block calls ReadTekotsuSuryo and fills
                     // BuiBetsuSuryo. The procedure and the list type must keep the same row shape.
-                    if (dba.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS)
+                    if (dba.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS && blnNormal)
                     {
                         setStatus(ServiceStatusConstant.J010_ShiageSuryo.SUCCESS);
                     }
                     else
                     {
+                        blnNormal = false;
                         setStatus(ServiceStatusConstant.J010_ShiageSuryo.SYORI_SIPPAI);
                     }
                 }
@@ -88,9 +91,9 @@ namespace K_BH_SERVER
 
                     //ストアド実行
                     output.KeiBetsuSuryo = dba.ExecProcedure<UdtKeiBetsuSuryoInf>();
-                    // This is the last read, so its status is the one returned whenever all three
-                    // reads complete.
-                    if (dba.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS)
+                    // This is the last read, so SUCCESS is returned only when all three reads
+                    // succeeded.
+                    if (dba.ReturnValue == SqlServerConstant.RETURN_VALUE.SUCCESS && blnNormal)
                     {
                         setStatus(ServiceStatusConstant.J010_ShiageSuryo.SUCCESS);
                     }
