@@ -209,6 +209,7 @@ namespace K_BH_SERVER.Tests
             Assert.Equal("From COMPASS", kg.TorikomiBukenInf.BUKEN_NM);
             Assert.Equal(100m, Assert.Single(kg.TorikomiUchiwakeInf).KINGAKU);
             Assert.Equal(new[] { 40m, 60m }, kg.TorikomiUchiwakeDetail.Select(row => row.KINGAKU.Value).OrderBy(k => k));
+            WithFailingProcedure("WriteCpGaiyo", () => Assert.Equal("NG", Host.Post(SVC + "WriteCompassGaiyo", compass(no))));
         }
 
         [Fact]
@@ -222,6 +223,7 @@ namespace K_BH_SERVER.Tests
             Assert.Equal("From COMPASS", kg.TorikomiBukenInf.BUKEN_NM);
             Assert.Equal(no, kg.TorikomiBukenDALRIVOInf.BUKEN_NO);
             Assert.Equal(5m, Assert.Single(kg.TorikomiUchiwakeDetailBrinetro).KINGAKU);
+            WithFailingProcedure("WriteCpGaiyo_Brinetro", () => Assert.Equal("NG", Host.Post(SVC + "WriteCompassGaiyo_Brinetro", compass(no))));
         }
     }
 }

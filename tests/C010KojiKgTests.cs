@@ -181,18 +181,21 @@ namespace K_BH_SERVER.Tests
             int no = NewBuken("Linked");
             Host.Sql("INSERT INTO UchiwakeInf VALUES (@p0, 1)", no);
 
-            Assert.Equal("OK", Host.Post(SVC + "WriteCpRendoKg", new WsCompassBuken
+            WsCompassBuken linked = new WsCompassBuken
             {
                 SENTAKU_BUKEN_NO = no,
                 torikomiUchiwakeInf = new[] { new UdtUchiwakeInf { KINGAKU = 11m } },
                 torikomiUchiwakeDetail = new[] { new UdtUchiwakeDetail { KINGAKU = 12m } },
                 torikomiUchiwakeDetailDALRIVO = new[] { new UdtUchiwakeDetail_DALRIVO { KINGAKU = 13m } },
-            }));
+            };
+
+            Assert.Equal("OK", Host.Post(SVC + "WriteCpRendoKg", linked));
 
             WsKojiKingakuSet result = kg("GetKojiKg_Brinetro", selected(no)).Body;
             Assert.Equal(11m, Assert.Single(result.TorikomiUchiwakeInf).KINGAKU);
             Assert.Equal(12m, Assert.Single(result.TorikomiUchiwakeDetail).KINGAKU);
             Assert.Equal(13m, Assert.Single(result.TorikomiUchiwakeDetailBrinetro).KINGAKU);
+            WithFailingProcedure("WriteCpRendoKg", () => Assert.Equal("NG", Host.Post(SVC + "WriteCpRendoKg", linked)));
         }
     }
 }

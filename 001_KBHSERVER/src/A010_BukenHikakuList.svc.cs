@@ -344,6 +344,12 @@ namespace K_BH_SERVER
                     dba.SetParam("UdtUchiwakeInf", SqlDbType.Structured, DataObjectUtility.List2DataTable(ws.torikomiUchiwakeInf));
                     dba.SetParam("UdtUchiwakeDetail", SqlDbType.Structured, DataObjectUtility.List2DataTable(ws.torikomiUchiwakeDetail));
                     dba.ExecProcedure();
+                    if (dba.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS)
+                    {
+                        setStatus(ServiceStatusConstant.STATUS_OK_NG.NG);
+                        returnResponse();
+                        return;
+                    }
                 }
             }
             catch (Exception exp)
@@ -369,6 +375,12 @@ namespace K_BH_SERVER
                     dba.SetParam("UdtUchiwakeDetail", SqlDbType.Structured, DataObjectUtility.List2DataTable(ws.torikomiUchiwakeDetail));
                     dba.SetParam("UdtUchiwakeDetail_DALRIVO", SqlDbType.Structured, DataObjectUtility.List2DataTable(ws.torikomiUchiwakeDetailDALRIVO));
                     dba.ExecProcedure();
+                    if (dba.ReturnValue != SqlServerConstant.RETURN_VALUE.SUCCESS)
+                    {
+                        setStatus(ServiceStatusConstant.STATUS_OK_NG.NG);
+                        returnResponse();
+                        return;
+                    }
                 }
             }
             catch (Exception exp)

@@ -599,9 +599,14 @@ namespace K_BH_SERVER
                     db.SetParam("UdtUchiwakeDetail", SqlDbType.Structured, DataObjectUtility.List2DataTable<UdtUchiwakeDetail>(ws.torikomiUchiwakeDetail));
                     db.SetParam("UdtUchiwakeDetail_DALRIVO", SqlDbType.Structured, DataObjectUtility.List2DataTable<UdtUchiwakeDetail_DALRIVO>(ws.torikomiUchiwakeDetailDALRIVO));
 
-                    // ReturnValue is not read here. The status below depends only on whether an
-                    // exception was thrown.
+                    // A failure is reported either by an exception or by a non-normal ReturnValue.
                     db.ExecProcedure();
+                    if (db.ReturnValue != SqlServerConstant.RETURN_VALUE.正常終了)
+                    {
+                        setStatus(ServiceStatusConstant.STATUS_OK_NG.NG);
+                        returnResponse();
+                        return;
+                    }
                 }
 
             }
