@@ -155,6 +155,8 @@ namespace K_BH_SERVER
 
             // Tracks whether this node or any descendant is the last opened folder.
             bool checkIsSelected = false;           // 親フォルダ
+            // Whether a child of this node is expanded (the last opened folder lies deeper).
+            bool childIsExpanded = false;
 
             foreach (var subFolder in list)
             {
@@ -176,18 +178,17 @@ namespace K_BH_SERVER
                     checkIsSelected = true;
                     isSelected = true;
                 }
-                // NodeIsExpanded is shared across the whole recursion, not per node, so an
-                // expanded child also expands every ancestor visited afterwards.
-                if (tree.IsExpanded) { NodeIsExpanded = true; }
+                // An expanded child expands this node too, and so every ancestor of the selection.
+                if (tree.IsExpanded) { childIsExpanded = true; }
             }
 
             node.Children = childrenNodes;
 
             // 子フォルダが存在しない場合の処理
-            if (childrenNodes.Count == 0) { NodeIsExpanded = false; }
+            if (childrenNodes.Count == 0) { childIsExpanded = false; }
 
             // 自フォルダ以下に最終オープンフォルダが含まれている場合の処理
-            if (checkIsSelected || NodeIsExpanded)
+            if (checkIsSelected || childIsExpanded)
             {
                 // A node is expanded when the selected folder lies beneath it, so that the
                 // selection is visible.
