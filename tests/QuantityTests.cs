@@ -107,18 +107,29 @@ namespace K_BH_SERVER.Tests
         {
             int no = NewBuken("Failing");
 
-            WithoutTable("ShiageSuryoInf", () => Assert.Equal("SYORI_SIPPAI", Host.Post("J010_ShiageSuryo.svc/GetShiageSuryo", new WsShiageSuryo { BUKEN_NO = no })));
+            WithoutTable("ShiageSuryoInf", () =>
+            {
+                Assert.Equal("SYORI_SIPPAI", Host.Post("J010_ShiageSuryo.svc/GetShiageSuryo", new WsShiageSuryo { BUKEN_NO = no }));
+                Assert.Equal("SYORI_SIPPAI", Host.Post("J010_ShiageSuryo.svc/WriteShiageSuryo", new WsShiageSuryo { ShiageSuryo = new UdtShiageSuryoInf[0], TateguSuryo = new UdtTateguSuryoInf[0] }));
+            });
+            WithoutTable("KutaiKaiBetsuSuryoInf", () => Assert.Equal("SYORI_SIPPAI", Host.Post("K010_KutaiSuryo.svc/getKutaiSuryoData", new WsKutaiSuryo { BUKEN_NO = no })));
             WithoutTable("KaiBuiBetsuInf", () =>
             {
                 Assert.Equal("SYORI_SIPPAI", Host.Post("K010_KutaiSuryo.svc/getKaiBuiBetsuSuryoData", new WsKutaiSuryo { BUKEN_NO = no }));
+                Assert.Equal("SYORI_SIPPAI", Host.Post("K010_KutaiSuryo.svc/WriteKaiBuiBetsuSuryoData", new WsKutaiSuryo { KaiBuiBetsuSuryo = new UdtKaiBuiBetsuInf[0] }));
                 Assert.Equal("NG", Host.Post("A010_BukenHikakuList.svc/ExportBuken", new WsExportBuken { BukenList = new[] { new UdtBukenInfListPrm { BUKEN_NO = no } } }));
             });
-            WithoutTable("TekotsuKaiBuiBetsuInf", () => Assert.Equal("SYORI_SIPPAI", Host.Post("K010_KutaiSuryo.svc/WriteTekotsuBuiBetsuSuryoData", new WsKutaiSuryo { TekotsuKaiBuiBetsuSuryo = new UdtTekotsuKaiBuiBetsuInf[0] })));
+            WithoutTable("TekotsuKaiBuiBetsuInf", () =>
+            {
+                Assert.Equal("SYORI_SIPPAI", Host.Post("K010_KutaiSuryo.svc/getTekotsuBuiBetsuSuryoData", new WsKutaiSuryo { BUKEN_NO = no }));
+                Assert.Equal("SYORI_SIPPAI", Host.Post("K010_KutaiSuryo.svc/WriteTekotsuBuiBetsuSuryoData", new WsKutaiSuryo { TekotsuKaiBuiBetsuSuryo = new UdtTekotsuKaiBuiBetsuInf[0] }));
+            });
             WithoutTable("KutaiSuryoHikakuInf", () => Assert.Equal("SYORI_SIPPAI", Host.Post("L010_RCKutaiSuryoHikaku.svc/GetOutPutHikakuList", hikakuList(no))));
             WithoutTable("BukenInf", () => Assert.Equal("RUN_FALSE", Host.Post("P010_OutPutHikakuList.svc/GetOutPutHikakuList", hikakuList(no))));
             WithoutTable("MstHanyoMeishoInf", () =>
             {
                 Assert.Equal("SYORI_SIPPAI", Host.Post("M010_HanyoMaster.svc/GetHanyoNameList", new WsHanyoMeishoData()));
+                Assert.Equal("SYORI_SIPPAI", Host.Post("M010_HanyoMaster.svc/WriteHanyoNameList", new WsHanyoMeishoData { HanyoMeishoList = new UdtMstHanyoMeishoInf[0] }));
                 Assert.Equal("NG", Host.Post("Z010_HanyoName.svc/GetHanyoNameList", new WsHanyoMeisho { HanyoMeishoList = new UdtHanyoNamePrm[0] }));
             });
             WithoutTable("MstBuiShukeiInf", () => Assert.Equal("NG", Host.Post("M010_ShukeiBuiCdMaster.svc/GetShukeiBuiCdList", new UdtMstBuiShukeiInf())));
