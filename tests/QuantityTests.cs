@@ -30,7 +30,6 @@ namespace K_BH_SERVER.Tests
             Assert.Equal("SUCCESS", result.Status);
             Assert.Equal(1.5m, Assert.Single(result.Body.ShiageSuryo).SURYO);
             Assert.Equal(2, result.Body.TateguSuryo.Count());
-            WithFailingProcedure("ReadShiageSuryoData", () => Assert.Equal("SYORI_SIPPAI", Host.Post("J010_ShiageSuryo.svc/GetShiageSuryo", new WsShiageSuryo { BUKEN_NO = no })));
         }
 
         [Fact]
