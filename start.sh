@@ -7,4 +7,4 @@ port=${1:-8080}
 bash build.sh
 pid=$(bash stubs/db/start.sh)
 trap 'kill $pid' EXIT
-mono 001_KBHSERVER/bin/IisHost.exe 001_KBHSERVER "$port"
+mono K_BH_SERVER/bin/IisHost.exe K_BH_SERVER "$port"

@@ -31,7 +31,7 @@ namespace K_BH_SERVER.Tests
             {
                 root = Path.GetDirectoryName(root);
             }
-            Site = Path.Combine(root, "001_KBHSERVER");
+            Site = Path.Combine(root, "K_BH_SERVER");
             ConnectionString = XDocument.Load(Path.Combine(Site, "web.config")).Descendants("setting")
                 .Single(setting => (string)setting.Attribute("name") == "CONNECTION_STRING").Value.Trim() + ";Password=YOUR_DB_PASSWORD";
 
