@@ -16,8 +16,6 @@ namespace K_BH_SERVER
 {
     public class A010_BukenHikakuList : KServiceBase, IA010_BukenHikakuList
     {
-        private WsExportBuken BukenList { get; set; }
-
         public IEnumerable<UdtBukenInf> GetBukenHikakuListData(WsBukenHikakuList prm)
         {
             IEnumerable<UdtBukenInf> result = null;
@@ -65,7 +63,7 @@ namespace K_BH_SERVER
                     }
                 }
             }
-            catch (Exception exp)
+            catch (Exception)
             {
                 setStatus(ServiceStatusConstant.STATUS_OK_NG.NG);
             }
@@ -119,7 +117,7 @@ namespace K_BH_SERVER
                     }
                 }
             }
-            catch (Exception exp)
+            catch (Exception)
             {
                 setStatus(ServiceStatusConstant.STATUS_OK_NG.NG);
             }
@@ -156,7 +154,7 @@ namespace K_BH_SERVER
                     }
                 }
             }
-            catch (Exception exp)
+            catch (Exception)
             {
                 setStatus(ServiceStatusConstant.STATUS_OK_NG.NG);
             }
@@ -167,10 +165,10 @@ namespace K_BH_SERVER
         {
 
 
-            bool Flg = true;
+            bool blnNormal = true;
 
-            WsExportBuken wparam = new WsExportBuken();
-            wparam.BukenList = BukenInfPrm.BukenList;
+            WsExportBuken output = new WsExportBuken();
+            output.BukenList = BukenInfPrm.BukenList;
  
 
 
@@ -178,106 +176,105 @@ namespace K_BH_SERVER
             try
             {
 
-            using (DataBaseAccess DBAccess1 = getDataBaseAccess(typeof(ProcedureConstant.ExportBuken_Buken).Name))
+            using (DataBaseAccess dba = getDataBaseAccess(typeof(ProcedureConstant.ExportBuken_Buken).Name))
             {
 
-                DBAccess1.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, SYMETEC_COMMON_LIB.Utility.DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
-                wparam.BukenInf = DBAccess1.ExecProcedure<UdtBukenInf>();
+                dba.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
+                output.BukenInf = dba.ExecProcedure<UdtBukenInf>();
                 
-                if (DBAccess1.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
+                if (dba.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
                 {
-                    Flg = false;
+                    blnNormal = false;
                 }                   
             }
                 //物件情報のみ
             if (!BukenInfPrm.BukenInfOnlyFlg)
             {
-                    using (DataBaseAccess DBAccess2 = getDataBaseAccess(typeof(ProcedureConstant.ExportBuken_KaiKijun).Name))
+                    using (DataBaseAccess dba = getDataBaseAccess(typeof(ProcedureConstant.ExportBuken_KaiKijun).Name))
                     {
 
-                        DBAccess2.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
-                        DBAccess2.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
-                        wparam.KaiKijun = DBAccess2.ExecProcedure<UdtKaiKijunInf>();
-                        if (DBAccess2.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
+                        dba.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
+                        output.KaiKijun = dba.ExecProcedure<UdtKaiKijunInf>();
+                        if (dba.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
                         {
-                            Flg = false;
+                            blnNormal = false;
                         }   
                     }
 
-                    using (DataBaseAccess DBAccess3 = getDataBaseAccess(typeof(ProcedureConstant.ExportBuken_ShiageSuryo).Name))
+                    using (DataBaseAccess dba = getDataBaseAccess(typeof(ProcedureConstant.ExportBuken_ShiageSuryo).Name))
                     {
 
-                        DBAccess3.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
-                        wparam.ShiageSuryo = DBAccess3.ExecProcedure<UdtShiageSuryoInf>();
-                        if (DBAccess3.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
+                        dba.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
+                        output.ShiageSuryo = dba.ExecProcedure<UdtShiageSuryoInf>();
+                        if (dba.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
                         {
-                            Flg = false;
+                            blnNormal = false;
                         }
                     }
 
-                    using (DataBaseAccess DBAccess4 = getDataBaseAccess(typeof(ProcedureConstant.ExportBuken_TateguSuryo).Name))
+                    using (DataBaseAccess dba = getDataBaseAccess(typeof(ProcedureConstant.ExportBuken_TateguSuryo).Name))
                     {
 
-                        DBAccess4.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
-                        wparam.TateguSuryo = DBAccess4.ExecProcedure<UdtTateguSuryoInf>();
-                        if (DBAccess4.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
+                        dba.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
+                        output.TateguSuryo = dba.ExecProcedure<UdtTateguSuryoInf>();
+                        if (dba.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
                         {
-                            Flg = false;
+                            blnNormal = false;
                         }
                     }
 
-                    using (DataBaseAccess DBAccess5 = getDataBaseAccess(typeof(ProcedureConstant.ExportBuken_KaiBuiBetsu).Name))
+                    using (DataBaseAccess dba = getDataBaseAccess(typeof(ProcedureConstant.ExportBuken_KaiBuiBetsu).Name))
                     {
 
-                        DBAccess5.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
-                        wparam.KaiBuiBetsu = DBAccess5.ExecProcedure<UdtKaiBuiBetsuInf>();
-                        if (DBAccess5.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
+                        dba.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
+                        output.KaiBuiBetsu = dba.ExecProcedure<UdtKaiBuiBetsuInf>();
+                        if (dba.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
                         {
-                            Flg = false;
+                            blnNormal = false;
                         }
                     }
 
-                    using (DataBaseAccess DBAccess6 = getDataBaseAccess(typeof(ProcedureConstant.ExportBuken_TekotsuKaiBuiBetsu).Name))
+                    using (DataBaseAccess dba = getDataBaseAccess(typeof(ProcedureConstant.ExportBuken_TekotsuKaiBuiBetsu).Name))
                     {
 
-                        DBAccess6.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
-                        wparam.TekotsuKaiBuiBetsu = DBAccess6.ExecProcedure<UdtTekotsuKaiBuiBetsuInf>();
-                        if (DBAccess6.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
+                        dba.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
+                        output.TekotsuKaiBuiBetsu = dba.ExecProcedure<UdtTekotsuKaiBuiBetsuInf>();
+                        if (dba.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
                         {
-                            Flg = false;
+                            blnNormal = false;
                         }
                     }
 
-                    using (DataBaseAccess DBAccess7 = getDataBaseAccess(typeof(ProcedureConstant.ExportBuken_UchiwakeInf).Name))
+                    using (DataBaseAccess dba = getDataBaseAccess(typeof(ProcedureConstant.ExportBuken_UchiwakeInf).Name))
                     {
 
-                        DBAccess7.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
-                        wparam.UchiwakeInf = DBAccess7.ExecProcedure<UdtUchiwakeInf>();
-                        if (DBAccess7.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
+                        dba.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
+                        output.UchiwakeInf = dba.ExecProcedure<UdtUchiwakeInf>();
+                        if (dba.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
                         {
-                            Flg = false;
+                            blnNormal = false;
                         }
                     }
 
-                    using (DataBaseAccess DBAccess8 = getDataBaseAccess(typeof(ProcedureConstant.ExportBuken_UchiwakeDetail).Name))
+                    using (DataBaseAccess dba = getDataBaseAccess(typeof(ProcedureConstant.ExportBuken_UchiwakeDetail).Name))
                     {
 
 
-                        DBAccess8.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
-                        wparam.UchiwakeDetail = DBAccess8.ExecProcedure<UdtUchiwakeDetail>();
-                        if (DBAccess8.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
+                        dba.SetParam("UdtBukenInfListPrm", SqlDbType.Structured, DataObjectUtility.List2DataTable(BukenInfPrm.BukenList));
+                        output.UchiwakeDetail = dba.ExecProcedure<UdtUchiwakeDetail>();
+                        if (dba.ReturnValue != SqlServerConstant.RETURN_VALUE.OK_DATA)
                         {
-                            Flg = false;
+                            blnNormal = false;
                         }
                     }
                 }
             }
             catch
             {
-                Flg = false;
+                blnNormal = false;
             }
 
-            if (Flg == false)
+            if (blnNormal == false)
             {
                 setStatus(ServiceStatusConstant.STATUS_OK_NG.NG);
             }
@@ -286,7 +283,7 @@ namespace K_BH_SERVER
                 setStatus(ServiceStatusConstant.STATUS_OK_NG.OK);
             }
 
-            return returnResponse(wparam);
+            return returnResponse(output);
         }
 
         public void ImportBuken (WsImportBuken Inf)
@@ -324,7 +321,7 @@ namespace K_BH_SERVER
 
                
             }
-            catch (Exception exp)
+            catch (Exception)
             {
                 setStatus(ServiceStatusConstant.STATUS_OK_NG.NG);
             }
@@ -352,7 +349,7 @@ namespace K_BH_SERVER
                     }
                 }
             }
-            catch (Exception exp)
+            catch (Exception)
             {
                 setStatus(ServiceStatusConstant.STATUS_OK_NG.NG);
                 returnResponse();
@@ -383,7 +380,7 @@ namespace K_BH_SERVER
                     }
                 }
             }
-            catch (Exception exp)
+            catch (Exception)
             {
                 setStatus(ServiceStatusConstant.STATUS_OK_NG.NG);
                 returnResponse();
@@ -427,7 +424,7 @@ namespace K_BH_SERVER
 
 
             }
-            catch (Exception exp)
+            catch (Exception)
             {
                 setStatus(ServiceStatusConstant.STATUS_OK_NG.NG);
             }
@@ -435,6 +432,5 @@ namespace K_BH_SERVER
             returnResponse();
         }
 
-        private delegate bool ExportCallback();
       }
 }
