@@ -252,7 +252,7 @@ namespace K_BH_SERVER
 
                     // KaiKijun is enumerated without a null check; a null list throws and ends in
                     // NG.
-                    dbAcc.SetParam("UdtKaiKijunInf", SqlDbType.Structured, (DataObjectUtility.List2DataTable(inf.KaiKijun)));
+                    dbAcc.SetParam("UdtKaiKijunInf", SqlDbType.Structured, DataObjectUtility.List2DataTable(inf.KaiKijun));
 
                     // The two writes use separate DataBaseAccess instances, so nothing in this
                     // method rolls back the project row if this one fails.

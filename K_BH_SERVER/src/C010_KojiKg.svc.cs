@@ -502,10 +502,8 @@ namespace K_BH_SERVER
         /// </summary>
         public WsKojiKingakuSet SeteiIkatsuKg(WsKojiKingakuSet prm)
         {
-            WsKojiKingakuSet ws = new WsKojiKingakuSet();
-            // ws is the request object itself, so the response carries every field the caller
+            // The response is the request object itself, so it carries every field the caller
             // sent. Only KojiKomoku and KojiKomokuBrinetro are replaced by the procedure results.
-            ws = prm;
 
             // The bulk-setting procedure for common items and the one for DALRIVO items run in
             // parallel, each on its own connection, and each returns the resulting item rows.
@@ -516,7 +514,7 @@ namespace K_BH_SERVER
                     db.SetParam("BUKEN_NO", SqlDbType.Int, prm.SENTAKU_BUKEN_NO);
 
 
-                    ws.KojiKomoku = db.ExecProcedure<UdtKojiKomoku>();
+                    prm.KojiKomoku = db.ExecProcedure<UdtKojiKomoku>();
                 }
             }
             );
@@ -528,7 +526,7 @@ namespace K_BH_SERVER
                 db.SetParam("BUKEN_NO", SqlDbType.Int, prm.SENTAKU_BUKEN_NO);
 
 
-                ws.KojiKomokuBrinetro = db.ExecProcedure<UdtKojiKomoku_DALRIVO>();
+                prm.KojiKomokuBrinetro = db.ExecProcedure<UdtKojiKomoku_DALRIVO>();
             }
             }
             );
@@ -542,11 +540,11 @@ namespace K_BH_SERVER
             catch (Exception)
             {
                 setStatus(ServiceStatusConstant.STATUS_OK_NG.NG);
-                return returnResponse(ws);
+                return returnResponse(prm);
             }
 
             setStatus(ServiceStatusConstant.STATUS_OK_NG.OK);
-            return returnResponse(ws);
+            return returnResponse(prm);
         }
 
         /// <summary>
@@ -582,22 +580,18 @@ namespace K_BH_SERVER
 
         public void WriteCpRendoKg(WsCompassBuken prm)
         {
-            WsCompassBuken ws = new WsCompassBuken();
-            // ws is the request object itself. The new instance created just above is discarded.
-            ws = prm;
-
             try
             {
                 using (DataBaseAccess db = getDataBaseAccess(typeof(ProcedureConstant.WriteCpRendoKg).Name))
                 {
                     // The project number goes in under SENTAKU_BUKEN_NO, not BUKEN_NO as in the
                     // other writes.
-                    db.SetParam("SENTAKU_BUKEN_NO", SqlDbType.Int, ws.SENTAKU_BUKEN_NO);
+                    db.SetParam("SENTAKU_BUKEN_NO", SqlDbType.Int, prm.SENTAKU_BUKEN_NO);
                     // The breakdown items, the details and the DALRIVO details are passed
                     // together as three table-valued parameters to one procedure call.
-                    db.SetParam("UdtUchiwakeInf", SqlDbType.Structured, DataObjectUtility.List2DataTable<UdtUchiwakeInf>(ws.torikomiUchiwakeInf));
-                    db.SetParam("UdtUchiwakeDetail", SqlDbType.Structured, DataObjectUtility.List2DataTable<UdtUchiwakeDetail>(ws.torikomiUchiwakeDetail));
-                    db.SetParam("UdtUchiwakeDetail_DALRIVO", SqlDbType.Structured, DataObjectUtility.List2DataTable<UdtUchiwakeDetail_DALRIVO>(ws.torikomiUchiwakeDetailDALRIVO));
+                    db.SetParam("UdtUchiwakeInf", SqlDbType.Structured, DataObjectUtility.List2DataTable<UdtUchiwakeInf>(prm.torikomiUchiwakeInf));
+                    db.SetParam("UdtUchiwakeDetail", SqlDbType.Structured, DataObjectUtility.List2DataTable<UdtUchiwakeDetail>(prm.torikomiUchiwakeDetail));
+                    db.SetParam("UdtUchiwakeDetail_DALRIVO", SqlDbType.Structured, DataObjectUtility.List2DataTable<UdtUchiwakeDetail_DALRIVO>(prm.torikomiUchiwakeDetailDALRIVO));
 
                     // A failure is reported either by an exception or by a non-normal ReturnValue.
                     db.ExecProcedure();

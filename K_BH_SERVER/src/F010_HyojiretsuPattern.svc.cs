@@ -56,10 +56,9 @@ namespace K_BH_SERVER
                         break;
                 }
 
-                UdtMstHyojiHenshuInf UdtMstHyojiHenshuInf = new UdtMstHyojiHenshuInf { SYSTEM_KBN = SYSTEM_KBN, LOGIN_ID = HyojiHenshu.LOGIN_ID };
                 // The key record is stored back on the request object, so the caller's argument is
                 // changed by this call.
-                HyojiHenshu.MstHyojiHenshuInf = UdtMstHyojiHenshuInf;
+                HyojiHenshu.MstHyojiHenshuInf = new UdtMstHyojiHenshuInf { SYSTEM_KBN = SYSTEM_KBN, LOGIN_ID = HyojiHenshu.LOGIN_ID };
 
                 using (DataBaseAccess dbAcc = this.getDataBaseAccess(typeof(ProcedureConstant.ReadMstHyojiHenshu).Name, "GetHyojiHenshuMst"))
                 {
