@@ -59,19 +59,19 @@ namespace K_BH_SERVER
       {
         // The procedure name comes from the nested type's name, so renaming that type changes
         // which procedure is called.
-        using (DataBaseAccess cls = getDataBaseAccess(typeof(ProcedureConstant.ReadKensakuJoken).Name, "GetKensakuJokenMstData"))
+        using (DataBaseAccess dba = getDataBaseAccess(typeof(ProcedureConstant.ReadKensakuJoken).Name, "GetKensakuJokenMstData"))
         {
           //ストアドプロシージャに値を設定
-          cls.SetParam("SYSTEM_KBN", System.Data.SqlDbType.Int, SYSTEM_KBN);
-          cls.SetParam("LOGIN_ID", System.Data.SqlDbType.VarChar, prm.LOGIN_ID);
+          dba.SetParam("SYSTEM_KBN", System.Data.SqlDbType.Int, SYSTEM_KBN);
+          dba.SetParam("LOGIN_ID", System.Data.SqlDbType.VarChar, prm.LOGIN_ID);
 
 
           //ストアド実行
-          var resultList = cls.ExecProcedure<UdtMstKensakuJokenInf>();
+          var resultList = dba.ExecProcedure<UdtMstKensakuJokenInf>();
 
           // Only a return value equal to ERROR counts as failure; any other return code is treated
           // as success.
-          if (cls.ReturnValue == SqlServerConstant.RETURN_VALUE.ERROR)
+          if (dba.ReturnValue == SqlServerConstant.RETURN_VALUE.ERROR)
           {
             setStatus(ServiceStatusConstant.STATUS_OK_NG._NG);
           }
@@ -84,7 +84,7 @@ namespace K_BH_SERVER
           }
         }
       }
-      catch (Exception catchException)
+      catch (Exception)
       {
         //エラーが発生した場合、ステータス更新
         setStatus(ServiceStatusConstant.STATUS_OK_NG._NG);
@@ -125,19 +125,19 @@ namespace K_BH_SERVER
 
       try
       {
-        using (DataBaseAccess cls = getDataBaseAccess(typeof(ProcedureConstant.WriteKensakuJoken).Name, "WriteKensakuJokenMstData"))
+        using (DataBaseAccess dba = getDataBaseAccess(typeof(ProcedureConstant.WriteKensakuJoken).Name, "WriteKensakuJokenMstData"))
         {
           //ストアドプロシージャに値を設定
-          cls.SetParam("SYSTEM_KBN", System.Data.SqlDbType.Int, SYSTEM_KBN);
-          cls.SetParam("LOGIN_ID", System.Data.SqlDbType.VarChar, KensakuJoken.LOGIN_ID);
+          dba.SetParam("SYSTEM_KBN", System.Data.SqlDbType.Int, SYSTEM_KBN);
+          dba.SetParam("LOGIN_ID", System.Data.SqlDbType.VarChar, KensakuJoken.LOGIN_ID);
           // The single settings record is wrapped in a one-element array so it can be passed as a
           // table-valued parameter.
-          cls.SetParam("UdtMstKensakuJokenInf", System.Data.SqlDbType.Structured,
+          dba.SetParam("UdtMstKensakuJokenInf", System.Data.SqlDbType.Structured,
             DataObjectUtility.List2DataTable(new UdtMstKensakuJokenInf[] { KensakuJoken.MstKensakuJokenInf }));
 
           //ストアド実行
-          cls.ExecProcedure<UdtMstKensakuJokenInf>();
-          if (cls.ReturnValue == SqlServerConstant.RETURN_VALUE.ERROR)
+          dba.ExecProcedure<UdtMstKensakuJokenInf>();
+          if (dba.ReturnValue == SqlServerConstant.RETURN_VALUE.ERROR)
           {
             setStatus(ServiceStatusConstant.STATUS_OK_NG._NG);
           }
@@ -147,7 +147,7 @@ namespace K_BH_SERVER
           }
         }
       }
-      catch (Exception catchException)
+      catch (Exception)
       {
         //エラーが発生した場合、ステータス更新
         setStatus(ServiceStatusConstant.STATUS_OK_NG._NG);
@@ -192,17 +192,17 @@ namespace K_BH_SERVER
 
       try
       {
-        using (DataBaseAccess cls = getDataBaseAccess(typeof(ProcedureConstant.ReadKensakuJoken_Brinetro).Name, "GetKensakuJokenMstData_Brinetro"))
+        using (DataBaseAccess dba = getDataBaseAccess(typeof(ProcedureConstant.ReadKensakuJoken_Brinetro).Name, "GetKensakuJokenMstData_Brinetro"))
         {
           //ストアドプロシージャに値を設定
-          cls.SetParam("SYSTEM_KBN", System.Data.SqlDbType.Int, SYSTEM_KBN);
-          cls.SetParam("LOGIN_ID", System.Data.SqlDbType.VarChar, prm.LOGIN_ID);
+          dba.SetParam("SYSTEM_KBN", System.Data.SqlDbType.Int, SYSTEM_KBN);
+          dba.SetParam("LOGIN_ID", System.Data.SqlDbType.VarChar, prm.LOGIN_ID);
 
 
           //ストアド実行
-          var resultList = cls.ExecProcedure<UdtMstKensakuJokenInf_DALRIVO>();
+          var resultList = dba.ExecProcedure<UdtMstKensakuJokenInf_DALRIVO>();
 
-          if (cls.ReturnValue == SqlServerConstant.RETURN_VALUE.ERROR)
+          if (dba.ReturnValue == SqlServerConstant.RETURN_VALUE.ERROR)
           {
             setStatus(ServiceStatusConstant.STATUS_OK_NG._NG);
           }
@@ -215,7 +215,7 @@ namespace K_BH_SERVER
           }
         }
       }
-      catch (Exception catchException)
+      catch (Exception)
       {
         //エラーが発生した場合、ステータス更新
         setStatus(ServiceStatusConstant.STATUS_OK_NG._NG);
@@ -253,19 +253,19 @@ namespace K_BH_SERVER
 
       try
       {
-        using (DataBaseAccess cls = getDataBaseAccess(typeof(ProcedureConstant.WriteKensakuJoken_Brinetro).Name, "WriteKensakuJokenMstData_Brinetro"))
+        using (DataBaseAccess dba = getDataBaseAccess(typeof(ProcedureConstant.WriteKensakuJoken_Brinetro).Name, "WriteKensakuJokenMstData_Brinetro"))
         {
           //ストアドプロシージャに値を設定
-          cls.SetParam("SYSTEM_KBN", System.Data.SqlDbType.Int, SYSTEM_KBN);
-          cls.SetParam("LOGIN_ID", System.Data.SqlDbType.VarChar, KensakuJoken.LOGIN_ID);
+          dba.SetParam("SYSTEM_KBN", System.Data.SqlDbType.Int, SYSTEM_KBN);
+          dba.SetParam("LOGIN_ID", System.Data.SqlDbType.VarChar, KensakuJoken.LOGIN_ID);
           // Same one-row table-valued parameter as the standard save, using the extended record
           // type.
-          cls.SetParam("UdtMstKensakuJokenInf_DALRIVO", System.Data.SqlDbType.Structured,
+          dba.SetParam("UdtMstKensakuJokenInf_DALRIVO", System.Data.SqlDbType.Structured,
             DataObjectUtility.List2DataTable(new UdtMstKensakuJokenInf_DALRIVO[] { KensakuJoken.MstKensakuJokenInf_DALRIVO }));
 
           //ストアド実行
-          cls.ExecProcedure<UdtMstKensakuJokenInf_DALRIVO>();
-          if (cls.ReturnValue == SqlServerConstant.RETURN_VALUE.ERROR)
+          dba.ExecProcedure<UdtMstKensakuJokenInf_DALRIVO>();
+          if (dba.ReturnValue == SqlServerConstant.RETURN_VALUE.ERROR)
           {
             setStatus(ServiceStatusConstant.STATUS_OK_NG._NG);
           }
@@ -275,7 +275,7 @@ namespace K_BH_SERVER
           }
         }
       }
-      catch (Exception catchException)
+      catch (Exception)
       {
         //エラーが発生した場合、ステータス更新
         setStatus(ServiceStatusConstant.STATUS_OK_NG._NG);

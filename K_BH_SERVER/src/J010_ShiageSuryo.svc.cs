@@ -78,7 +78,7 @@ namespace K_BH_SERVER
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 //エラーハンドリング
                 setStatus(ServiceStatusConstant.J010_ShiageSuryo.SYORI_SIPPAI);
@@ -126,7 +126,7 @@ namespace K_BH_SERVER
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 //エラーハンドリング
                 setStatus(ServiceStatusConstant.J010_ShiageSuryo.SYORI_SIPPAI);

@@ -103,7 +103,7 @@ namespace K_BH_SERVER
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 //エラーハンドリング
                 setStatus(ServiceStatusConstant.J010_ShiageSuryo.SYORI_SIPPAI);
@@ -154,7 +154,7 @@ namespace K_BH_SERVER
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 //エラーハンドリング
                 setStatus(ServiceStatusConstant.J010_ShiageSuryo.SYORI_SIPPAI);
@@ -203,7 +203,7 @@ namespace K_BH_SERVER
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 //エラーハンドリング
                 setStatus(ServiceStatusConstant.K010_KUTAISURYO.SYORI_SIPPAI);
@@ -243,7 +243,7 @@ namespace K_BH_SERVER
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 //エラーハンドリング
                 setStatus(ServiceStatusConstant.K010_KUTAISURYO.SYORI_SIPPAI);
@@ -282,7 +282,7 @@ namespace K_BH_SERVER
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 //エラーハンドリング
                 setStatus(ServiceStatusConstant.K010_KUTAISURYO.SYORI_SIPPAI);

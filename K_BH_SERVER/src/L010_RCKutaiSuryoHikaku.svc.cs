@@ -55,7 +55,7 @@ namespace K_BH_SERVER
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 //エラーハンドリング
                 setStatus(ServiceStatusConstant.K010_KUTAISURYO.SYORI_SIPPAI);

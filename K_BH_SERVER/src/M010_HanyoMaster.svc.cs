@@ -50,7 +50,7 @@ namespace K_BH_SERVER
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 //エラーハンドリング
                 setStatus(ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST.SYORI_SIPPAI);
@@ -97,7 +97,7 @@ namespace K_BH_SERVER
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 //エラーハンドリング
                 setStatus(ServiceStatusConstant.Z010_GET_HANYO_NAME_LIST.SYORI_SIPPAI);
