@@ -44,11 +44,6 @@ namespace K_BH_SERVER
         /// </summary>
         private bool isSelected { get; set; }
 
-        /// <summary>
-        /// データーツリーが展開されているかどうか
-        /// </summary>
-        private bool NodeIsExpanded { get; set; }
-
         #endregion
 
         #region K-BH データツリー登録機能
@@ -245,11 +240,11 @@ namespace K_BH_SERVER
             // Needs a live HttpContext; outside a request HttpContext.Current is null.
             var pathApp = HttpContext.Current.Server.MapPath("./");
 
-            string[] pagirepoPath = pathApp.Split('\\');
+            string[] pathParts = pathApp.Split('\\');
 
             // The first segment of the mapped path is its drive or share root, e.g. "D:" from
             // "D:\\app\\".
-            string server = pagirepoPath[0];
+            string server = pathParts[0];
 
             if (Settings.Default.IS_CLOUD_MODULE)
             {
@@ -289,9 +284,9 @@ namespace K_BH_SERVER
                 if (!Directory.Exists(filePath))
                 { filePath = null; }
             }
-            catch (Exception exec)
+            catch (Exception ex)
             {
-                Console.WriteLine(exec.Message);
+                Console.WriteLine(ex.Message);
                 filePath = null;
             }
 
