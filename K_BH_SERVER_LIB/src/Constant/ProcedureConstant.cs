@@ -250,9 +250,9 @@ namespace K_BH_SERVER_LIB.Constant
         /// </summary>
         public static class ReadBukenHikakuList_ForExcel
         {
-            public const string PRM_IO_BUKEN_INF_DISP_TYPE = @"UdtBukenHikakuListPrm";
+            public const string PRM_BUKEN_HIKAKU_LIST_TYPE = @"UdtBukenHikakuListPrm";
 
-            public readonly static Type TYPE_IO_BUKEN_INF_DISP = typeof(UdtBukenHikakuListPrm);
+            public readonly static Type TYPE_BUKEN_HIKAKU_LIST_INF = typeof(UdtBukenHikakuListPrm);
 
             public static class ReturnValue
             {
@@ -462,16 +462,13 @@ namespace K_BH_SERVER_LIB.Constant
             public readonly static Type TYPE_HYOJI_HENSHU_LIST = typeof(UdtMstHyojiHenshuInf);
         }
 
-        /// <summary>
-        /// The constant is named BUKEN_INF, but it carries the display and edit master rows.
-        /// </summary>
         public static class WriteMstHyojiHenshu
         {
             public const string PRM_SYSTEM_KBN_STRING = @"SYSTEM_KBN";
             public const string PRM_LOGIN_ID_STRING = @"LOGIN_ID";
-            public const string PRM_BUKEN_INF_TYPE = @"UdtMstHyojiHenshuInf";
+            public const string PRM_HYOJI_HENSHU_LIST_TYPE = @"UdtMstHyojiHenshuInf";
 
-            public readonly static Type TYPE_BUKEN_INF = typeof(UdtMstHyojiHenshuInf);
+            public readonly static Type TYPE_HYOJI_HENSHU_LIST = typeof(UdtMstHyojiHenshuInf);
         }
 
         /// <summary>
@@ -537,9 +534,9 @@ namespace K_BH_SERVER_LIB.Constant
         {
             public const string PRM_SYS_NAME = @"SYS_NAME";
             public const string PRM_USER_ID = @"USER_ID";
-            public const string PRM_HANYO_MSTER_TYPE = @"UdtMstHanyoMeishoInf";
+            public const string PRM_HANYO_MASTER_TYPE = @"UdtMstHanyoMeishoInf";
 
-            public readonly static Type TYPE_HANYO_MSTER = typeof(UdtMstHanyoMeishoInf);
+            public readonly static Type TYPE_HANYO_MASTER = typeof(UdtMstHanyoMeishoInf);
         }
 
         public static class WriteShukeiBuiCdMasterList
